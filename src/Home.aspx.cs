@@ -1,0 +1,162 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+
+public partial class Home : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (Request.Cookies["OLJOBUSER"] != null && Request.Cookies["OLJOBUSER"]["UserId"] != null)
+        {
+            var qry = from us in dcDataContext.mstUsers
+                      where us.UserId == Convert.ToInt32(Request.Cookies["OLJOBUSER"]["UserId"]) && us.Pwd == Request.Cookies["OLJOBUSER"]["Pwd"]
+                      select us;
+            if (qry.Count() > 0)
+            {
+                if (qry.Single().UType == "E")
+                {
+                    Response.Redirect("employee/EmployeeMain.aspx");
+                    return;
+                }
+                if (qry.Single().UType == "C")
+                {
+                    Response.Redirect("employer/EmployerMain.aspx");
+                    return;
+                }
+                if (qry.Single().UType == "A")
+                {
+                    Response.Redirect("admin/AdminMain.aspx");
+                    return;
+                }
+                if (qry.Single().UType == "S")
+                {
+                    Session["userid"] = qry.Single().UserId;
+                    Session["username"] = qry.Single().UserName;
+                    Response.Redirect("subadmin/SubAdminMain.aspx");
+                    return;
+                }
+            }
+        }
+
+        if (Request.UrlReferrer != null)
+        {
+                    SqlCommand cmd = new SqlCommand();
+                    cmd = new SqlCommand();
+                    cmd.CommandText = "Insert Into mstSearchEngine (OSPlatform,SearchEngine,BrowserName,IpAddress,CreatedDate)Values(@OSPlatform,@SearchEngine,@BrowserName,@IpAddress,@CreatedDate)";
+                    cmd.Connection = ClsConnection.SQLCONN();
+                    cmd.CommandType = CommandType.Text;
+                    cmd.Parameters.Add(new SqlParameter("@OSPlatform", Request.Browser.Platform));
+                    cmd.Parameters.Add(new SqlParameter("@SearchEngine", Request.UrlReferrer.AbsoluteUri.ToString()));
+                    cmd.Parameters.Add(new SqlParameter("@BrowserName", Request.Browser.Browser + " " + Request.Browser.Version));
+                    cmd.Parameters.Add(new SqlParameter("@IpAddress", GetIPAddress()));
+                    cmd.Parameters.Add(new SqlParameter("@CreatedDate", System.DateTime.Now));
+                    cmd.ExecuteNonQuery();
+        }
+
+
+        if (!IsPostBack)
+        {
+            string constr1;
+            constr1 = ClsConnection.ConnectionString;
+            SqlConnection cnn = new SqlConnection();
+            DataTable dt = new DataTable();
+            cnn.ConnectionString = constr1;
+            cnn.Open();
+            SqlCommand cmd = new SqlCommand();
+            cmd = new SqlCommand();
+            cmd.CommandText = "select distinct(category) from mstCategory ORDER BY category";
+            cmd.Connection = ClsConnection.SQLCONN();
+            cmd.CommandType = CommandType.Text;
+            DataSet dsCategory = new DataSet();
+            SqlDataAdapter dataAdapter = new SqlDataAdapter(cmd);
+            dataAdapter.Fill(dsCategory);
+            drProfession1.DataSource = dsCategory.Tables[0];
+            drProfession1.DataBind();
+            cnn.Close();
+            cmd.Dispose();
+            dt.Dispose();
+            dsCategory.Dispose();
+            cnn.Dispose();
+        }
+        SqlCommand cmd1 = new SqlCommand();
+        cmd1 = new SqlCommand("mySqluspActiveContentCount", ClsConnection.SQLCONN());
+        cmd1.CommandTimeout = 0;
+        cmd1.Parameters.Add(new SqlParameter("@action", "All Count"));
+        cmd1.CommandType = CommandType.StoredProcedure;
+        DataTable dtactive = new DataTable();
+        SqlDataAdapter da = new SqlDataAdapter(cmd1);
+        da.Fill(dtactive);
+        if (dtactive.Rows.Count > 0)
+        {
+            lblTotalJob.Text = dtactive.Rows[0]["TotalJob"].ToString();
+            lblTotalJobSeeker.Text = dtactive.Rows[0]["TotalJobSeeker"].ToString();
+            lblTotalCompany.Text = dtactive.Rows[0]["TotalCompany"].ToString();
+        }
+        if (!IsPostBack)
+        {
+            lblGlobalDateTime.Text = Convert.ToDateTime(System.DateTime.Now).ToString("dddd, dd MMMM yyyy h:mm:ss tt");
+        }
+        cmd1.Dispose();
+        dtactive.Dispose();
+        da.Dispose();
+    }
+
+    protected void DropDownList4_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        DataTable dt = new DataTable();
+        SqlCommand cmd = new SqlCommand();
+        cmd = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
+        cmd.Parameters.Add(new SqlParameter("@action", "Skill By Category"));
+        if (DropDownList4.SelectedValue == "0")
+        {
+            cmd.Parameters.Add(new SqlParameter("@prefession", drProfession1.SelectedItem.Text));
+        }
+        else
+        {
+            cmd.Parameters.Add(new SqlParameter("@prefession", drProfession1.SelectedValue));
+        }
+        cmd.Connection = ClsConnection.SQLCONN();
+        cmd.CommandType = CommandType.StoredProcedure;
+        if (dt.Rows.Count > 0)
+        {
+            DropDownList1.DataSource = dt;
+            DropDownList1.DataBind();
+        }
+        dt.Dispose();
+        cmd.Dispose();
+    }
+
+    protected void drProfession1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        SqlCommand cmd2 = new SqlCommand();
+        cmd2 = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
+        cmd2.Parameters.Add(new SqlParameter("@action", "Skill By Category"));
+        cmd2.Parameters.Add(new SqlParameter("@prefession", drProfession1.SelectedValue));
+        cmd2.Connection = ClsConnection.SQLCONN();
+        cmd2.CommandType = CommandType.StoredProcedure;
+        DataTable dtprofession = new DataTable();
+        SqlDataAdapter da = new SqlDataAdapter(cmd2);
+        da.Fill(dtprofession);
+        if (dtprofession.Rows.Count > 0)
+        {
+            DropDownList1.DataSource = dtprofession;
+            DropDownList1.DataBind();
+        }
+        cmd2.Dispose();
+        dtprofession.Dispose();
+        da.Dispose();
+    }
+
+    string GetIPAddress()
+    {
+        string clientIPAddress = Request.UserHostAddress;
+        return clientIPAddress;
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+
+public partial class Home: System.Web.UI.Page
+{
+   protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
+    {
+       Response.Redirect("JobList.aspx");
+    }
+   
+    protected void ImageButton3_Click(object sender, ImageClickEventArgs e)
+    {
+        // The placeholder text counts as no keyword, so the visitor goes to Default.aspx and no
+        // search runs.
+        if (TextBox1.Text.Trim() == "Ex: Accountant")
+        {
+            Response.Redirect("Default.aspx?per=1");
+        }
+        else
+        {
+ 
+            List<JobSearch> myJSList = new List<JobSearch>();
+        
+            if (TextBox1.Text.Trim() != "" )
+                      {
+                            
+                             myJSList = JobSearch.GetAllJobSearch(TextBox1.Text.Trim());
+                      }
+            else 
+            {   
+                 // With no city selected, Redirect ends the request here and nothing below runs.
+                 if (DropDownList3.SelectedIndex == -1)
+                 {
+                    Response.Redirect("Default.aspx?per=1");
+                  }
+                DropDownList Dropname = DropDownList3;
+                int count = Dropname.Items.Count;
+                // Sized to all items, but only slots of selected cities are filled. The rest stay
+                // null and are skipped below. With five cities and the second and fourth selected,
+                // two lookups run.
+                string[] myArray = new string[count];
+                for (int k = 0; k < count; k++)
+                {
+                    
+                    if (Dropname.Items[k].Selected == true)
+                    {
+                        myArray[k] = Dropname.Items[k].Value;
+                    }
+                }
+                List<JobSearch> myjobsch =new List<JobSearch>();
+                foreach(string m in myArray)
+                {
+                    if(m!=null)
+                    myjobsch.Add(JobSearch.GetlistOfCty(m));
+                }
+                myJSList = myjobsch;
+            }
+            
+           
+            // Set before the redirect, since JobList.aspx reads the results from this field rather
+            // than the query string.
+            JobSearch.alljbserh = myJSList;
+            Response.Redirect("JobList.aspx?per=1");
+
+        }
+
+    }
+    protected void lnkBrowse_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("JobList.aspx");
+    }
+
+    protected void lnkComLogin_Click(object sender, EventArgs e)
+    {
+        // A null LogM leads to the login page and any other value to the account page.
+        if (Session["LogM"] == null)
+        {
+            Session["CommPath"] = "200";
+            Response.Redirect("CompanyLogin.aspx");
+        }
+        else
+        {
+            Session["CommPath"] = "3";
+            Response.Redirect("MyAccount.aspx");
+        }
+    }
+    protected void lnkCanLogin_Click(object sender, EventArgs e)
+    {
+        if (Session["LogM"] == null)
+        {
+            Session["UserLogin"] = "200";
+            Response.Redirect("UserLogin.aspx");
+        }
+        else
+        {
+            Session["UserLogin"] = "3";
+            Response.Redirect("JobSeekerAcount.aspx");
+        }
+
+    }
+
+    protected void LinkButton41_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("JSeekerRegister.aspx?poz=2");
+    }
+    protected void LinkButton42_Click(object sender, EventArgs e)
+    {
+
+        Response.Redirect("ComRegister.aspx");
+    }
+
+
+    protected void lnkE_Campus_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("http://elearning.example");
+    }
+}
