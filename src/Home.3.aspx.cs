@@ -18,18 +18,6 @@ public partial class Home : System.Web.UI.Page
     MasterCategoryClass _objCategory = new MasterCategoryClass();
     #endregion
 
-    #region Event
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        // GetPage runs only on the first request; postbacks from the search button or location
-        // links skip it and so never abandon the session.
-        if (!IsPostBack)
-        {
-            GetPage();
-
-        }
-    }
-    #endregion
     #region Method
 
     private void GetPage()
@@ -91,9 +79,10 @@ public partial class Home : System.Web.UI.Page
     }
     protected void BindgrdAllEmployee(DataTable dt)
     {
-        // An empty filter keeps every current row, sorted by Location ascending.
+        // An empty filter keeps every current row, sorted by Location ascending; the grid shows them.
         DataView dv = new DataView(dt, "", "Location asc", DataViewRowState.CurrentRows);
-        
+        grdAllEmployee.DataSource = dv;
+        grdAllEmployee.DataBind();
     } 
  
     
@@ -122,4 +111,18 @@ public partial class Home : System.Web.UI.Page
         }
     }
     #endregion
+
+    protected void lnkIndSASearch_Click(object sender, ImageClickEventArgs e)
+    {
+        // The chosen city goes through the city links' handler as its CommandName.
+        lnkbutton_OnCommand(sender, new CommandEventArgs(drdcity.SelectedValue, null));
+    }
+
+    protected void lnkUsSASearch_Click(object sender, ImageClickEventArgs e)
+    {
+        // lnkbutton_OnClick reads the state from a LinkButton's CommandName.
+        LinkButton state = new LinkButton();
+        state.CommandName = USAstate.Value;
+        lnkbutton_OnClick(state, e);
+    }
 }

@@ -32,7 +32,7 @@ public partial class Home
     #endregion
 
     #region Layout
-    private TextBox BuildSearchJobIdTextBox()
+    protected TextBox BuildSearchJobIdTextBox()
     {
         srchJobID = new TextBox();
         // The stylesheet skin is applied before the explicit settings below, so those settings
@@ -51,7 +51,7 @@ public partial class Home
         return srchJobID;
     }
 
-    private ImageButton BuildSearchImageButton()
+    protected ImageButton BuildSearchImageButton()
     {
         ImgBtnSearch = new ImageButton();
         ImgBtnSearch.ApplyStyleSheetSkin(this);
@@ -64,7 +64,7 @@ public partial class Home
         return ImgBtnSearch;
     }
 
-    private Label BuildMessageLabel()
+    protected Label BuildMessageLabel()
     {
         lbl_msg = new Label();
         lbl_msg.ApplyStyleSheetSkin(this);
@@ -83,7 +83,7 @@ public partial class Home
         return lbl_msg;
     }
 
-    private Label BuildLabel2()
+    protected Label BuildLabel2()
     {
         Label2 = new Label();
         Label2.ApplyStyleSheetSkin(this);
@@ -103,7 +103,7 @@ public partial class Home
         return Label2;
     }
 
-    private Image BuildImage3()
+    protected Image BuildImage3()
     {
         Image3 = new Image();
         Image3.ApplyStyleSheetSkin(this);
@@ -116,7 +116,7 @@ public partial class Home
     /// Shared builder for every city link: CommandName and Text both take the city, so the command
     /// handler receives exactly the string shown on the link.
     /// </summary>
-    private LinkButton BuildCityLinkButton(string id, string city, CommandEventHandler onCommand)
+    protected LinkButton BuildCityLinkButton(string id, string city, CommandEventHandler onCommand)
     {
         LinkButton button = new LinkButton();
         button.ApplyStyleSheetSkin(this);
@@ -134,127 +134,127 @@ public partial class Home
         return button;
     }
 
-    private LinkButton BuildLinkButton1()
+    protected LinkButton BuildLinkButton1()
     {
         // Each builder stores the button in its field as well as returning it, so handlers and
         // markup code can reach it later; the ID must stay unique within the page.
-        LinkButton1 = BuildCityLinkButton("LinkButton1", "Kolkata", LinkButton1_Command);
+        LinkButton1 = BuildCityLinkButton("LinkButton1", "Kolkata", lnkbutton_OnCommand);
         return LinkButton1;
     }
 
-    private LinkButton BuildLinkButton2()
+    protected LinkButton BuildLinkButton2()
     {
-        LinkButton2 = BuildCityLinkButton("LinkButton2", "Gurgaon", LinkButton2_Command);
+        LinkButton2 = BuildCityLinkButton("LinkButton2", "Gurgaon", lnkbutton_OnCommand);
         return LinkButton2;
     }
 
-    private LinkButton BuildLinkButton3()
+    protected LinkButton BuildLinkButton3()
     {
-        LinkButton3 = BuildCityLinkButton("LinkButton3", "Mysore", LinkButton3_Command);
+        LinkButton3 = BuildCityLinkButton("LinkButton3", "Mysore", lnkbutton_OnCommand);
         return LinkButton3;
     }
 
-    private LinkButton BuildLinkButton4()
+    protected LinkButton BuildLinkButton4()
     {
-        LinkButton4 = BuildCityLinkButton("LinkButton4", "Hyderabad", LinkButton4_Command);
+        LinkButton4 = BuildCityLinkButton("LinkButton4", "Hyderabad", lnkbutton_OnCommand);
         return LinkButton4;
     }
 
-    private LinkButton BuildLinkButton5()
+    protected LinkButton BuildLinkButton5()
     {
-        LinkButton5 = BuildCityLinkButton("LinkButton5", "Pune", LinkButton5_Command);
+        LinkButton5 = BuildCityLinkButton("LinkButton5", "Pune", lnkbutton_OnCommand);
         return LinkButton5;
     }
 
-    private LinkButton BuildLinkButton6()
+    protected LinkButton BuildLinkButton6()
     {
-        LinkButton6 = BuildCityLinkButton("LinkButton6", "Bangalore", LinkButton6_Command);
+        LinkButton6 = BuildCityLinkButton("LinkButton6", "Bangalore", lnkbutton_OnCommand);
         return LinkButton6;
     }
 
-    private LinkButton BuildLinkButton7()
+    protected LinkButton BuildLinkButton7()
     {
-        LinkButton7 = BuildCityLinkButton("LinkButton7", "Mumbai", LinkButton7_Command);
+        LinkButton7 = BuildCityLinkButton("LinkButton7", "Mumbai", lnkbutton_OnCommand);
         return LinkButton7;
     }
 
-    private LinkButton BuildLinkButton8()
+    protected LinkButton BuildLinkButton8()
     {
-        LinkButton8 = BuildCityLinkButton("LinkButton8", "Chennai", LinkButton8_Command);
+        LinkButton8 = BuildCityLinkButton("LinkButton8", "Chennai", lnkbutton_OnCommand);
         return LinkButton8;
     }
 
-    private LinkButton BuildLinkButton27()
+    protected LinkButton BuildLinkButton27()
     {
         // The numbering skips from 8 to 27; each ID still has to match its own field and handler,
         // not a running count.
-        LinkButton27 = BuildCityLinkButton("LinkButton27", "Bhubaneshwar", LinkButton27_Command);
+        LinkButton27 = BuildCityLinkButton("LinkButton27", "Bhubaneshwar", lnkbutton_OnCommand);
         return LinkButton27;
     }
 
-    private LinkButton BuildLinkButton28()
+    protected LinkButton BuildLinkButton28()
     {
-        LinkButton28 = BuildCityLinkButton("LinkButton28", "Cuttack", LinkButton28_Command);
+        LinkButton28 = BuildCityLinkButton("LinkButton28", "Cuttack", lnkbutton_OnCommand);
         return LinkButton28;
     }
 
-    private LinkButton BuildLinkButton29()
+    protected LinkButton BuildLinkButton29()
     {
-        LinkButton29 = BuildCityLinkButton("LinkButton29", "Patna", LinkButton29_Command);
+        LinkButton29 = BuildCityLinkButton("LinkButton29", "Patna", lnkbutton_OnCommand);
         return LinkButton29;
     }
 
-    private LinkButton BuildLinkButton30()
+    protected LinkButton BuildLinkButton30()
     {
-        LinkButton30 = BuildCityLinkButton("LinkButton30", "Guwahati", LinkButton30_Command);
+        LinkButton30 = BuildCityLinkButton("LinkButton30", "Guwahati", lnkbutton_OnCommand);
         return LinkButton30;
     }
 
-    private LinkButton BuildLinkButton31()
+    protected LinkButton BuildLinkButton31()
     {
-        LinkButton31 = BuildCityLinkButton("LinkButton31", "Noida", LinkButton31_Command);
+        LinkButton31 = BuildCityLinkButton("LinkButton31", "Noida", lnkbutton_OnCommand);
         return LinkButton31;
     }
 
-    private LinkButton BuildLinkButton32()
+    protected LinkButton BuildLinkButton32()
     {
-        LinkButton32 = BuildCityLinkButton("LinkButton32", "Delhi", LinkButton32_Command);
+        LinkButton32 = BuildCityLinkButton("LinkButton32", "Delhi", lnkbutton_OnCommand);
         return LinkButton32;
     }
 
-    private LinkButton BuildLinkButton33()
+    protected LinkButton BuildLinkButton33()
     {
-        LinkButton33 = BuildCityLinkButton("LinkButton33", "Chandigarh", LinkButton33_Command);
+        LinkButton33 = BuildCityLinkButton("LinkButton33", "Chandigarh", lnkbutton_OnCommand);
         return LinkButton33;
     }
 
-    private LinkButton BuildLinkButton34()
+    protected LinkButton BuildLinkButton34()
     {
-        LinkButton34 = BuildCityLinkButton("LinkButton34", "Kochi", LinkButton34_Command);
+        LinkButton34 = BuildCityLinkButton("LinkButton34", "Kochi", lnkbutton_OnCommand);
         return LinkButton34;
     }
 
-    private LinkButton BuildLinkButton35()
+    protected LinkButton BuildLinkButton35()
     {
-        LinkButton35 = BuildCityLinkButton("LinkButton35", "Ernakulam", LinkButton35_Command);
+        LinkButton35 = BuildCityLinkButton("LinkButton35", "Ernakulam", lnkbutton_OnCommand);
         return LinkButton35;
     }
 
-    private LinkButton BuildLinkButton36()
+    protected LinkButton BuildLinkButton36()
     {
-        LinkButton36 = BuildCityLinkButton("LinkButton36", "Ahmedabad", LinkButton36_Command);
+        LinkButton36 = BuildCityLinkButton("LinkButton36", "Ahmedabad", lnkbutton_OnCommand);
         return LinkButton36;
     }
 
-    private LinkButton BuildLinkButton37()
+    protected LinkButton BuildLinkButton37()
     {
-        LinkButton37 = BuildCityLinkButton("LinkButton37", "Kanpur", LinkButton37_Command);
+        LinkButton37 = BuildCityLinkButton("LinkButton37", "Kanpur", lnkbutton_OnCommand);
         return LinkButton37;
     }
 
-    private LinkButton BuildLinkButton38()
+    protected LinkButton BuildLinkButton38()
     {
-        LinkButton38 = BuildCityLinkButton("LinkButton38", "Jaipur", LinkButton38_Command);
+        LinkButton38 = BuildCityLinkButton("LinkButton38", "Jaipur", lnkbutton_OnCommand);
         return LinkButton38;
     }
 
@@ -262,7 +262,7 @@ public partial class Home
     /// Items appear in the order they are added; ListItem(string) uses the text as the value too,
     /// so each city's value equals its label.
     /// </summary>
-    private void AddCityListItems(ListItemCollection items)
+    protected void AddCityListItems(ListItemCollection items)
     {
         items.Add(new ListItem("All Cities Of INDIA"));
         // An empty item with empty text and value acts as a blank spacer between the heading

@@ -63,6 +63,10 @@ public partial class Home : System.Web.UI.Page
 
         if (!IsPostBack)
         {
+            // GetPage runs only on the first request; postbacks from the search button or location
+            // links skip it and so never abandon the session.
+            GetPage();
+            tblComLogin.Visible = false;
             string constr1;
             constr1 = ClsConnection.ConnectionString;
             SqlConnection cnn = new SqlConnection();

@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
+using System.Data;
 using System.Data.SqlClient;
 
 public partial class Home: System.Web.UI.Page
@@ -120,5 +121,30 @@ public partial class Home: System.Web.UI.Page
     protected void lnkE_Campus_Click(object sender, EventArgs e)
     {
         Response.Redirect("http://elearning.example");
+    }
+
+    protected void Sector_Command(object sender, CommandEventArgs e)
+    {
+        // Every sector link, and a profession of DLProfession, finds the jobs of its CommandName.
+        JobSearch.alljbserh = JobSearch.GetAllJobSearch(e.CommandName);
+        Response.Redirect("JobList.aspx?per=1");
+    }
+
+    protected void DLProfession_ItemCommand(object source, DataListCommandEventArgs e)
+    {
+        Sector_Command(source, new CommandEventArgs(DLProfession.DataKeys[e.Item.ItemIndex].ToString(), null));
+    }
+
+    protected void lnkSearchByAllProf_Click(object sender, EventArgs e)
+    {
+        SqlCommand cmd = new SqlCommand("select distinct category as A from mstCategory ORDER BY category", ClsConnection.SQLCONN());
+        DataTable dtProfession = new DataTable();
+        SqlDataAdapter da = new SqlDataAdapter(cmd);
+        da.Fill(dtProfession);
+        DLProfession.DataSource = dtProfession;
+        DLProfession.DataBind();
+        DLProfession.Visible = true;
+        cmd.Dispose();
+        da.Dispose();
     }
 }

@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Linq;
 using System.Web ;
 using System.DirectoryServices;
 using System.Security.Principal ;
@@ -29,16 +30,6 @@ public partial class Home : System.Web.UI.Page
     public string sql = "";
     protected void btnLogin_Click(object sender, EventArgs e)
     {
-       
-    }
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        
-        if (!IsPostBack)  
-        {
-            tblComLogin.Visible = false;
-            
-        }
        
     }
     
@@ -161,5 +152,69 @@ public partial class Home : System.Web.UI.Page
         {
 
         }
+    }
+
+    protected void ImageButton_cLogin(object sender, ImageClickEventArgs e)
+    {
+        SignIn(dcDataContext.mstUsers.Where(us => us.UserName == txtc_id.Text.Trim() && us.Pwd == txtc_password.Text && us.UType == "C"));
+    }
+
+    protected void ImageButton_sLogin(object sender, ImageClickEventArgs e)
+    {
+        SignIn(dcDataContext.mstUsers.Where(us => us.UserName == txts_id.Text.Trim() && us.Pwd == txts_password.Text && us.UType == "E"));
+    }
+
+    protected void Imagebutton4_Click(object sender, ImageClickEventArgs e)
+    {
+        // The application ID of the online exam login is the job seeker's UserId.
+        int applicationId;
+        int.TryParse(txt_applicationID.Text.Trim(), out applicationId);
+        SignIn(dcDataContext.mstUsers.Where(us => us.UserId == applicationId && us.Pwd == txt_canidate_PWD.Text && us.UType == "E"));
+    }
+
+    /// <summary>
+    /// Signs in the user the query finds: sets the OLJOBUSER cookie that Page_Load reads and Session LogM,
+    /// then goes where Page_Load sends that kind of user. Without one, Label2 says so.
+    /// </summary>
+    void SignIn(IQueryable<mstUser> qry)
+    {
+        if (qry.Count() > 0)
+        {
+            HttpCookie cookie = new HttpCookie("OLJOBUSER");
+            cookie["UserId"] = qry.Single().UserId.ToString();
+            cookie["Pwd"] = qry.Single().Pwd;
+            Response.Cookies.Add(cookie);
+            Session["LogM"] = qry.Single().UserName;
+            Response.Redirect(qry.Single().UType == "C" ? "employer/EmployerMain.aspx" : "employee/EmployeeMain.aspx");
+        }
+        else
+        {
+            Label2.Visible = true;
+            Label2.Text = "Invalid user name or password.";
+        }
+    }
+
+    protected void lnkForgotApplicationIDS_Click(object sender, EventArgs e)
+    {
+        // The job seeker's account shows the application ID: the way there is the job seeker login.
+        lnkCanLogin_Click(sender, e);
+    }
+
+    protected void ShowExamFuture(object source, DataListCommandEventArgs e)
+    {
+        // The clicked exam is kept for the online exam login (Table2), which is shown.
+        Session["ExamID"] = ((LinkButton)e.Item.FindControl("lkExamID")).Text;
+        Table2.Visible = true;
+    }
+
+    protected void Image1_Click(object sender, ImageClickEventArgs e)
+    {
+        // The marquee's banners lead to the portal; its project banner to the Project Market Place.
+        Response.Redirect("https://www.portal.example/");
+    }
+
+    protected void Image5_Click(object sender, ImageClickEventArgs e)
+    {
+        Response.Redirect("https://www.portal.example/PMP/ProjectHome.aspx");
     }
 }

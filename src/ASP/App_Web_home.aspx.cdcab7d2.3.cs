@@ -44,9 +44,8 @@ namespace ASP {
             // This is an 8-point font size, matching the other quick links.
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
-            // Each quick link has its own handler, so the handler that runs already identifies the
-            // link, whatever the CommandName string holds.
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton26_Command);
+            // Every quick link shares lnkbutton_OnClick, which reads the state from CommandName.
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         
@@ -71,8 +70,8 @@ namespace ASP {
             @__ctrl.Font.Name = "Verdana";
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
-            // Wired to its own handler, like every other quick link.
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton21_Command);
+            // Wired to the shared state handler, like every other quick link.
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         
@@ -94,7 +93,7 @@ namespace ASP {
             @__ctrl.Font.Name = "Verdana";
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton17_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         
@@ -115,7 +114,7 @@ namespace ASP {
             @__ctrl.Font.Name = "Verdana";
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton22_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         
@@ -140,7 +139,7 @@ namespace ASP {
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
             // The handler for this link receives "Twin City" in CommandEventArgs.CommandName.
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton39_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         
@@ -161,7 +160,7 @@ namespace ASP {
             @__ctrl.Font.Name = "Verdana";
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = false;
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.LinkButton40_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.lnkbutton_OnClick);
             return @__ctrl;
         }
         

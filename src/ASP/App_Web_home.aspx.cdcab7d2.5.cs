@@ -45,7 +45,7 @@ namespace ASP {
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Web Designer"));
             // The Command event, not Click, is wired here, so the handler receives the CommandName
             // in its event args.
-            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.WebDesigner_Command);
+            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return __ctrl;
         }
         
@@ -90,7 +90,7 @@ namespace ASP {
             // so CommandName is already "IR" by then.
             __ctrl.CommandName = "IR";
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("IR"));
-            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.IR_Command);
+            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return __ctrl;
         }
         
@@ -109,8 +109,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Builds the "HR" link. IR_Command, HR_Command and WebDesigner_Command are separate
-        /// handlers, so each link dispatches on its own.
+        /// Builds the "HR" link. It shares Sector_Command with the IR and Web Designer links, which
+        /// tells them apart by CommandName.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton __BuildControlHR() {
@@ -128,7 +128,7 @@ namespace ASP {
             __ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             __ctrl.CommandName = "HR";
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("HR"));
-            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.HR_Command);
+            __ctrl.Command += new global::System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return __ctrl;
         }
         

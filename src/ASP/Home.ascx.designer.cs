@@ -110,14 +110,14 @@ namespace ASP {
         /// Second row of the sector grid.
         /// </summary>
         private HtmlTableRow __BuildControl__control587() {
-            Consulting = CreateSectorLink("Consulting", "Consulting", Consulting_Command);
-            EngineeringDesign = CreateSectorLink("EngineeringDesign", "Engineering Design", EngineeringDesign_Command);
+            Consulting = CreateSectorLink("Consulting", "Consulting", Sector_Command);
+            EngineeringDesign = CreateSectorLink("EngineeringDesign", "Engineering Design", Sector_Command);
             EngineeringDesign.Width = Unit.Pixel(116);
-            RnD = CreateSectorLink("RnD", "R&D", RnD_Command);
-            ExportImport = CreateSectorLink("ExportImport", "Export-Import", ExportImport_Command);
-            Merchandising = CreateSectorLink("Merchandising", "Merchandising", Merchandising_Command);
-            Fashion = CreateSectorLink("Fashion", "Fashion", Fashion_Command);
-            SecurityServices = CreateSectorLink("SecurityServices", "Security Services", SecurityServices_Command);
+            RnD = CreateSectorLink("RnD", "R&D", Sector_Command);
+            ExportImport = CreateSectorLink("ExportImport", "Export-Import", Sector_Command);
+            Merchandising = CreateSectorLink("Merchandising", "Merchandising", Sector_Command);
+            Fashion = CreateSectorLink("Fashion", "Fashion", Sector_Command);
+            SecurityServices = CreateSectorLink("SecurityServices", "Security Services", Sector_Command);
             
             HtmlTableRow row = new HtmlTableRow();
             row.Cells.Add(CreateSectorCell("width: 98px; height: 16px", Consulting));
@@ -134,14 +134,14 @@ namespace ASP {
         /// Third row of the sector grid.
         /// </summary>
         private HtmlTableRow __BuildControl__control596() {
-            Guards = CreateSectorLink("Guards", "Guards", Guards_Command);
-            Hotels = CreateSectorLink("Hotels", "Hotels", Hotels_Command);
-            Restaurants = CreateSectorLink("Restaurants", "Restaurants", Restaurants_Command);
-            lnkIT = CreateSectorLink("lnkIT", "IT - Software / Telecommunication", lnkIT_Command);
+            Guards = CreateSectorLink("Guards", "Guards", Sector_Command);
+            Hotels = CreateSectorLink("Hotels", "Hotels", Sector_Command);
+            Restaurants = CreateSectorLink("Restaurants", "Restaurants", Sector_Command);
+            lnkIT = CreateSectorLink("lnkIT", "IT - Software / Telecommunication", Sector_Command);
             lnkIT.Width = Unit.Pixel(200);
-            Administration = CreateSectorLink("Administration", "Administration", Administration_Command);
-            DataEntry = CreateSectorLink("DataEntry", "Data Entry", DataEntry_Command);
-            DocumentWriter = CreateSectorLink("DocumentWriter", "Document Writer", DocumentWriter_Command);
+            Administration = CreateSectorLink("Administration", "Administration", Sector_Command);
+            DataEntry = CreateSectorLink("DataEntry", "Data Entry", Sector_Command);
+            DocumentWriter = CreateSectorLink("DocumentWriter", "Document Writer", Sector_Command);
             
             HtmlTableRow row = new HtmlTableRow();
             row.Cells.Add(CreateSectorCell("width: 98px; height: 16px", Guards));
@@ -158,7 +158,7 @@ namespace ASP {
         /// Cell holding the Receptionist link.
         /// </summary>
         private HtmlTableCell __BuildControl__control607() {
-            Receptionist = CreateSectorLink("Receptionist", "Receptionist", Receptionist_Command);
+            Receptionist = CreateSectorLink("Receptionist", "Receptionist", Sector_Command);
             return CreateSectorCell("width: 98px; height: 16px", Receptionist);
         }
         

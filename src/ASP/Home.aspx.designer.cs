@@ -935,8 +935,8 @@ namespace ASP
             drProfession1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "drProfession1";
-            @__ctrl.DataTextField = "A";
-            @__ctrl.DataValueField = "A";
+            @__ctrl.DataTextField = "category";
+            @__ctrl.DataValueField = "category";
             @__ctrl.Visible = false;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.AutoPostBack = true;

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 #pragma warning disable 1591
 
 namespace ASP {
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class home_aspx : global::Home, System.Web.IHttpHandler {
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -64,8 +63,8 @@ namespace ASP {
             if (this.TestDeviceFilter(((string)(@"__designer")))) {
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("wfdid", "w48");
             }
-            // Handler names don't follow the control IDs. This button posts back to Image3_Click.
-            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image3_Click);
+            // Handler names don't follow the control IDs. This banner posts back to Image1_Click.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image1_Click);
             return @__ctrl;
         }
 
@@ -98,7 +97,7 @@ namespace ASP {
             if (this.TestDeviceFilter(((string)(@"__designer")))) {
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("wfdid", "w50");
             }
-            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image7_Click);
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image1_Click);
             return @__ctrl;
         }
 
@@ -116,8 +115,8 @@ namespace ASP {
             if (this.TestDeviceFilter(((string)(@"__designer")))) {
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("wfdid", "w51");
             }
-            // This button posts back to Image4_Click.
-            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image4_Click);
+            // This banner posts back to Image1_Click too.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.Image1_Click);
             return @__ctrl;
         }
 

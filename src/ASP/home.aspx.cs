@@ -193,7 +193,7 @@ namespace ASP
 
         /// <summary>
         /// Each category link shares this pattern: CommandName holds the profession text that is
-        /// passed to its own Command handler, and the visible text matches it. Any CommandName
+        /// passed to the shared Sector_Command handler, and the visible text matches it. Any CommandName
         /// change must stay in step with the values the handler filters on.
         /// </summary>
         private System.Web.UI.WebControls.LinkButton __BuildControlITHardware()
@@ -213,7 +213,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("IT - Hardware"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.ITHardware_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -254,7 +254,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Banking"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Banking_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -291,7 +291,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Insurance"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Insurance_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -328,7 +328,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Accounts"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Accounts_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -365,7 +365,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Finance"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Finance_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -402,7 +402,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Tax"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Tax_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -422,7 +422,7 @@ namespace ASP
         }
 
         /// <summary>
-        /// Builds the CS category link. The CommandName "CS" is passed as is to CS_Command.
+        /// Builds the CS category link. The CommandName "CS" is passed as is to Sector_Command.
         /// </summary>
         private System.Web.UI.WebControls.LinkButton __BuildControlCS()
         {
@@ -439,7 +439,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("CS"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.CS_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -516,7 +516,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Audit"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Audit_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -557,7 +557,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Agent"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Agent_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -595,7 +595,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Interior Design"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.InteriorDesign_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -632,7 +632,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Architecture"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Architecture_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -669,6 +669,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Content"));
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -705,7 +706,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Journalism"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Journalism_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
 
@@ -746,7 +747,7 @@ namespace ASP
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Corporate Planning"));
-            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.CorporatePlanning_Command);
+            @__ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Sector_Command);
             return @__ctrl;
         }
     }
