@@ -77,12 +77,6 @@ public partial class control_Footer : System.Web.UI.UserControl
     {
         GetOfficeValue();
         GetOfficeDetails();
-        DataTable uspOfficeDetailsDetails = ClsDBConnection.GetSQLData1("uspOfficeDetails", "Select Address", "Id",DropDownList1.SelectedValue.ToString());
-        if (uspOfficeDetailsDetails.Rows.Count > 0)
-        {
-            lblOfficeAddress.Text = uspOfficeDetailsDetails.Rows[0]["Address"].ToString();
-            lblemailid.Text = uspOfficeDetailsDetails.Rows[0]["emailid"].ToString();
-        }
     }
     #endregion
 }

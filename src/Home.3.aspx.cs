@@ -120,9 +120,10 @@ public partial class Home : System.Web.UI.Page
 
     protected void lnkUsSASearch_Click(object sender, ImageClickEventArgs e)
     {
-        // lnkbutton_OnClick reads the state from a LinkButton's CommandName.
+        // lnkbutton_OnClick reads the state from a LinkButton's CommandName; the list's values are quoted
+        // state codes, its texts the state names that the US links use too.
         LinkButton state = new LinkButton();
-        state.CommandName = USAstate.Value;
+        state.CommandName = USAstate.Items[USAstate.SelectedIndex].Text;
         lnkbutton_OnClick(state, e);
     }
 }

@@ -13,6 +13,14 @@ public partial class Home : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        // GetPage runs only on the first request; postbacks from the search button or location
+        // links skip it and so never abandon the session. It runs before the cookie sign-in, so
+        // that a signed-in visitor's logout abandons the session too.
+        if (!IsPostBack)
+        {
+            GetPage();
+            tblComLogin.Visible = false;
+        }
         if (Request.Cookies["OLJOBUSER"] != null && Request.Cookies["OLJOBUSER"]["UserId"] != null)
         {
             var qry = from us in dcDataContext.mstUsers
@@ -63,10 +71,6 @@ public partial class Home : System.Web.UI.Page
 
         if (!IsPostBack)
         {
-            // GetPage runs only on the first request; postbacks from the search button or location
-            // links skip it and so never abandon the session.
-            GetPage();
-            tblComLogin.Visible = false;
             string constr1;
             constr1 = ClsConnection.ConnectionString;
             SqlConnection cnn = new SqlConnection();
@@ -124,10 +128,12 @@ public partial class Home : System.Web.UI.Page
         }
         else
         {
-            cmd.Parameters.Add(new SqlParameter("@prefession", drProfession1.SelectedValue));
+            cmd.Parameters.Add(new SqlParameter("@prefession", DropDownList4.SelectedItem.Text));
         }
         cmd.Connection = ClsConnection.SQLCONN();
         cmd.CommandType = CommandType.StoredProcedure;
+        SqlDataAdapter da = new SqlDataAdapter(cmd);
+        da.Fill(dt);
         if (dt.Rows.Count > 0)
         {
             DropDownList1.DataSource = dt;
@@ -135,6 +141,7 @@ public partial class Home : System.Web.UI.Page
         }
         dt.Dispose();
         cmd.Dispose();
+        da.Dispose();
     }
 
     protected void drProfession1_SelectedIndexChanged(object sender, EventArgs e)
