@@ -26,19 +26,26 @@ public partial class Home : System.Web.UI.Page
         controlfrm.Visible = false;
         FindControl("ctl00_hedder_newheder").Visible = false;
         FindControl("ctl00_hedder_newheder").Visible = false;
-        // Only the presence of either flag is checked, so "?Logout" with any value, even an empty
+        // Only the presence of either flag is checked, so "?Logout", bare or with any value, even an empty
         // one, abandons the session.
-        if (Request.QueryString["folloup"] != null)
+        if (QueryFlag("folloup"))
         {
             Session.Abandon();
 
         }
-        if (Request.QueryString["Logout"] != null)
+        if (QueryFlag("Logout"))
         {
             Session.Abandon();
 
         }
 
+    }
+
+    // A flag given with a value ("?Logout=") is a key of the query string; a bare one ("?Logout")
+    // stands among the values of its null key.
+    private bool QueryFlag(string name)
+    {
+        return Request.QueryString[name] != null || Array.IndexOf(Request.QueryString.GetValues(null) ?? new string[0], name) >= 0;
     }
     #endregion
 

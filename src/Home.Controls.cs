@@ -186,7 +186,7 @@ public partial class Home
 
     protected LinkButton BuildLinkButton27()
     {
-        // The numbering skips from 8 to 27; each ID still has to match its own field and handler,
+        // The numbering skips from 8 to 27; each ID still has to match its own field,
         // not a running count.
         LinkButton27 = BuildCityLinkButton("LinkButton27", "Bhubaneshwar", lnkbutton_OnCommand);
         return LinkButton27;

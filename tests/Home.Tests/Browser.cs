@@ -22,7 +22,22 @@ public class Browser : IDisposable
         client = new HttpClient(handler) { BaseAddress = baseUri, Timeout = TimeSpan.FromSeconds(90) };
     }
 
-    public Page Get(string path = "Home.aspx") => Send(new HttpRequestMessage(HttpMethod.Get, path));
+    public Page Get(string path = "Home.aspx", string referer = null)
+    {
+        var request = new HttpRequestMessage(HttpMethod.Get, path);
+        if (referer != null) request.Headers.Referrer = new Uri(referer);
+        return Send(request);
+    }
+
+    /// <summary>The value of a cookie the browser holds for the site, or null.</summary>
+    public string Cookie(string name) => Cookies.GetCookies(client.BaseAddress)[name]?.Value;
+
+    /// <summary>Forgets a cookie, as a browser does when it expires.</summary>
+    public void DropCookie(string name)
+    {
+        var cookie = Cookies.GetCookies(client.BaseAddress)[name];
+        if (cookie != null) cookie.Expired = true;
+    }
 
     /// <summary>Sets a field of the current form (text box, list) before a postback; name or ID.</summary>
     public Browser Set(string name, string value)
@@ -215,6 +230,13 @@ public class Page
         int i = Fields.FindIndex(p => p.Key == name);
         if (i >= 0) Fields[i] = Pair(name, value);
         else Fields.Add(Pair(name, value));
+    }
+
+    /// <summary>The text of the element with that id (tags removed, white space collapsed), or null if absent.</summary>
+    public string TextOf(string id)
+    {
+        var m = Regex.Match(Html, $@"<(\w+)[^>]*\bid=""{Regex.Escape(id)}""[^>]*>(.*?)</\1>", RegexOptions.Singleline);
+        return m.Success ? Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]*>", " ")), @"\s+", " ").Trim() : null;
     }
 
     /// <summary>The page's text: tags and scripts removed, entities decoded, white space collapsed.</summary>
