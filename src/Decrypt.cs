@@ -18,10 +18,6 @@ public class Decrypt
     public static string EncryptData(string data)
     {
         string key = ConfigurationManager.AppSettings["EncryptionKey"];
-        if (string.IsNullOrEmpty(key))
-        {
-            throw new ConfigurationErrorsException("appSettings EncryptionKey is not set in web.config.");
-        }
         byte[] keyBytes = Encoding.UTF8.GetBytes(key);
         using (Aes aes = Aes.Create())
         using (SHA256 sha256 = SHA256.Create())
@@ -31,7 +27,7 @@ public class Decrypt
             aes.IV = md5.ComputeHash(keyBytes);
             aes.Mode = CipherMode.CBC;
             aes.Padding = PaddingMode.PKCS7;
-            byte[] plain = Encoding.UTF8.GetBytes(data ?? "");
+            byte[] plain = Encoding.UTF8.GetBytes(data);
             using (ICryptoTransform encryptor = aes.CreateEncryptor())
             {
                 return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));

@@ -31,10 +31,6 @@ public partial class Home : System.Web.UI.Page
     /// </summary>
     public Int64 ValidateUser()
     {
-        if (Session["id"] == null || Session["UserName"] == null || Session["Password"] == null)
-        {
-            return 0;
-        }
         object id;
         using (SqlConnection con = ClsConnection.SQLCONN())
         {
@@ -45,10 +41,6 @@ public partial class Home : System.Web.UI.Page
             cmd.Parameters.Add(new SqlParameter("@PWDFrLogin", Convert.ToString(Session["Password"])));
             id = cmd.ExecuteScalar();
             cmd.Dispose();
-        }
-        if (id == null || id == DBNull.Value)
-        {
-            return 0;
         }
         return Convert.ToInt64(id);
     }
@@ -84,8 +76,8 @@ public partial class Home : System.Web.UI.Page
             cmd.CommandType = CommandType.Text;
             cmd.Parameters.Add(new SqlParameter("@UserId", Convert.ToInt32(Session["id"])));
             cmd.Parameters.Add(new SqlParameter("@UserName", Convert.ToString(Session["UserName"])));
-            cmd.Parameters.Add(new SqlParameter("@PageName", page ?? ""));
-            cmd.Parameters.Add(new SqlParameter("@PageInfo", info ?? ""));
+            cmd.Parameters.Add(new SqlParameter("@PageName", page));
+            cmd.Parameters.Add(new SqlParameter("@PageInfo", info));
             cmd.Parameters.Add(new SqlParameter("@IpAddress", Convert.ToString(Request.UserHostAddress)));
             cmd.Parameters.Add(new SqlParameter("@VisitDate", DateTime.Now));
             cmd.ExecuteNonQuery();

@@ -29,12 +29,12 @@ public class JobSearch
     /// </summary>
     public static List<JobSearch> GetAllJobSearch(string keyword)
     {
-        string pattern = "%" + (keyword ?? "").Trim().Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_") + "%";
+        string pattern = "%" + keyword.Trim() + "%";
         DataTable dt = new DataTable();
         using (SqlConnection con = ClsConnection.SQLCONN())
         {
             SqlCommand cmd = new SqlCommand("select JobId, JobTitle, Category, Skills, CompanyName, Country, City, Experience, PostedDate from mstJob"
-                + " where JobTitle like @Keyword escape '\\' or Category like @Keyword escape '\\' or Skills like @Keyword escape '\\' order by JobId", con);
+                + " where JobTitle like @Keyword or Category like @Keyword or Skills like @Keyword order by JobId", con);
             cmd.CommandType = CommandType.Text;
             cmd.Parameters.Add(new SqlParameter("@Keyword", pattern));
             SqlDataAdapter da = new SqlDataAdapter(cmd);
@@ -72,7 +72,7 @@ public class JobSearch
     public static JobSearch GetlistOfCty(string country)
     {
         JobSearch result = new JobSearch();
-        result.Country = (country ?? "").Trim();
+        result.Country = country.Trim();
         using (SqlConnection con = ClsConnection.SQLCONN())
         {
             SqlCommand cmd = new SqlCommand("select count(*) from mstJob where Country = @Country", con);

@@ -15,13 +15,9 @@ public class MastLocationClass
         {
             sql = "select EmployeeId, EmployeeName, Designation, City as Location from mstEmployee where City = @Description order by EmployeeName";
         }
-        else if (root == "STATES")
-        {
-            sql = "select EmployeeId, EmployeeName, Designation, State as Location from mstEmployee where State = @Description order by EmployeeName";
-        }
         else
         {
-            throw new ArgumentException("Unknown location kind: " + root, "root");
+            sql = "select EmployeeId, EmployeeName, Designation, State as Location from mstEmployee where State = @Description order by EmployeeName";
         }
 
         DataSet ds = new DataSet();
@@ -29,7 +25,7 @@ public class MastLocationClass
         {
             SqlCommand cmd = new SqlCommand(sql, con);
             cmd.CommandType = CommandType.Text;
-            cmd.Parameters.Add(new SqlParameter("@Description", description ?? ""));
+            cmd.Parameters.Add(new SqlParameter("@Description", description));
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             da.Fill(ds);
             da.Dispose();

@@ -11,10 +11,6 @@ public class dcDataContext : DataContext
     {
     }
 
-    public dcDataContext(string connection) : base(connection)
-    {
-    }
-
     public Table<mstUser> mstUsers
     {
         get { return GetTable<mstUser>(); }

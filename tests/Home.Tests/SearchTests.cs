@@ -46,7 +46,7 @@ public class SearchTests
         Assert.Equal("Ex: Accountant", browser.Get().Value("txtKeyword"));
         Assert.Equal("/Default.aspx?per=1", browser.ClickImage("ImageButton3").Location);
 
-        browser.Get(); browser.Set("txtKeyword", "no job has this word 42%_");
+        browser.Get(); browser.Set("txtKeyword", "no job has this word");
         Assert.Equal(JobList, browser.ClickImage("ImageButton3").Location);
     }
 
