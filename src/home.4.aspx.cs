@@ -178,14 +178,15 @@ public partial class Home : System.Web.UI.Page
     /// </summary>
     void SignIn(IQueryable<mstUser> qry)
     {
-        if (qry.Count() > 0)
+        mstUser user = qry.SingleOrDefault();
+        if (user != null)
         {
             HttpCookie cookie = new HttpCookie("OLJOBUSER");
-            cookie["UserId"] = qry.Single().UserId.ToString();
-            cookie["Pwd"] = qry.Single().Pwd;
+            cookie["UserId"] = user.UserId.ToString();
+            cookie["Pwd"] = user.Pwd;
             Response.Cookies.Add(cookie);
-            Session["LogM"] = qry.Single().UserName;
-            Response.Redirect(qry.Single().UType == "C" ? "employer/EmployerMain.aspx" : "employee/EmployeeMain.aspx");
+            Session["LogM"] = user.UserName;
+            Response.Redirect(user.UType == "C" ? "employer/EmployerMain.aspx" : "employee/EmployeeMain.aspx");
         }
         else
         {

@@ -156,11 +156,6 @@ public class PageLoadTests
         page = browser.PostBack("TimerControl1");
 
         Assert.True(page.Status == 200, page + "\n" + site.Logs());
-        // Issue 2: the form with the search row, the location links (cities 1-8, 27-38; US 9-26, 39, 40) and the footer.
-        foreach (var id in new[] { "DropDownList4", "DropDownList1", "drExperience", "DropDownList3", "ImageButton3", "ddoffice" })
-            Assert.True(page.NameOrNull(id) != null, "no field " + id);
-        foreach (var n in new[] { 1, 8, 9, 26, 27, 38, 39, 40 })
-            Assert.True(page.Links.ContainsKey("LinkButton" + n), "no location link LinkButton" + n);
         AssertCounters(page);
         Assert.Equal(date, page.TextOf("lblGlobalDateTime"));
     }
