@@ -54,6 +54,13 @@ public partial class control_Footer : System.Web.UI.UserControl
             DropDownList1.DataSource = dt1;
             DropDownList1.DataBind();
         }
+        else
+        {
+            // A country with no office shows none, nor the address and mail of the one shown before.
+            DropDownList1.Items.Clear();
+            lblOfficeAddress.Text = "";
+            lblemailid.Text = "";
+        }
         cmdOfficeList.Dispose();
         daOfficeList.Dispose();
     }

@@ -11,14 +11,15 @@ public partial class Home : System.Web.UI.Page
     dcDataContext dcDataContext = new dcDataContext();
 
     /// <summary>
-    /// The rows of a query.
+    /// The rows of a query, run with its parameters.
     /// </summary>
-    public DataSet ExecuteDataSet(string sql)
+    public DataSet ExecuteDataSet(string sql, params SqlParameter[] parameters)
     {
         DataSet ds = new DataSet();
         using (SqlConnection con = ClsConnection.SQLCONN())
         {
             SqlDataAdapter da = new SqlDataAdapter(sql, con);
+            da.SelectCommand.Parameters.AddRange(parameters);
             da.Fill(ds);
             da.Dispose();
         }

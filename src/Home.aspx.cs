@@ -24,9 +24,10 @@ public partial class Home : System.Web.UI.Page
         if (Request.Cookies["OLJOBUSER"] != null && Request.Cookies["OLJOBUSER"]["UserId"] != null)
         {
             var qry = from us in dcDataContext.mstUsers
-                      where us.UserId == Convert.ToInt32(Request.Cookies["OLJOBUSER"]["UserId"]) && us.Pwd == Request.Cookies["OLJOBUSER"]["Pwd"]
+                      where us.UserId == Convert.ToInt32(Request.Cookies["OLJOBUSER"]["UserId"])
                       select us;
-            if (qry.Count() > 0)
+            // The cookie holds the password as the site encrypts it (Decrypt), never the password itself.
+            if (qry.Count() > 0 && Decrypt.EncryptData(qry.Single().Pwd) == Request.Cookies["OLJOBUSER"]["Pwd"])
             {
                 if (qry.Single().UType == "E")
                 {

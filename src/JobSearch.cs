@@ -2,14 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Web;
 
 /// <summary>
 /// The job search of the site: jobs of mstJob found by keyword or counted by country.
 /// </summary>
 public class JobSearch
 {
-    /// <summary>The results of the last search, read by JobList.aspx.</summary>
-    public static List<JobSearch> alljbserh = new List<JobSearch>();
+    /// <summary>The results of the visitor's last search, kept in the visitor's session, read by JobList.aspx.</summary>
+    public static List<JobSearch> alljbserh
+    {
+        get { return HttpContext.Current.Session["alljbserh"] as List<JobSearch> ?? new List<JobSearch>(); }
+        set { HttpContext.Current.Session["alljbserh"] = value; }
+    }
 
     public int JobId { get; set; }
     public string JobTitle { get; set; }

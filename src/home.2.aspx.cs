@@ -65,8 +65,8 @@ public partial class Home: System.Web.UI.Page
             }
             
            
-            // Set before the redirect, since JobList.aspx reads the results from this field rather
-            // than the query string.
+            // Set before the redirect, since JobList.aspx reads the results from the visitor's session
+            // through this property rather than from the query string.
             JobSearch.alljbserh = myJSList;
             Response.Redirect("JobList.aspx?per=1");
 

@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web ;
 using System.DirectoryServices;
@@ -101,8 +102,8 @@ public partial class Home : System.Web.UI.Page
         }
         catch (Exception Er)
         {
-
-
+            lbl_msg.Visible = true;
+            lbl_msg.Text = Er.ToString();
         }
     }
     protected void ImageButton2_Click1(object sender, ImageClickEventArgs e)
@@ -111,8 +112,9 @@ public partial class Home : System.Web.UI.Page
         {
             #region User Query
             string customerCode = Decrypt.EncryptData("42139");
-            sql = "select * from UserMaster where comCode='" + customerCode + "'";
-            DataSet ds = ExecuteDataSet(sql);
+            // The company box signs in only that company's user whose login ID and password it is given.
+            sql = "select * from UserMaster where comCode='" + customerCode + "' and UIDFrLogin=@UIDFrLogin and PWDFrLogin=@PWDFrLogin";
+            DataSet ds = ExecuteDataSet(sql, new SqlParameter("@UIDFrLogin", Textbox1.Text), new SqlParameter("@PWDFrLogin", Decrypt.EncryptData(Textbox2.Text)));
             #endregion
 
             if (ds.Tables[0].Rows.Count > 0)
@@ -150,7 +152,8 @@ public partial class Home : System.Web.UI.Page
         }
         catch (Exception Er)
         {
-
+            lbl_msg.Visible = true;
+            lbl_msg.Text = Er.ToString();
         }
     }
 
@@ -173,8 +176,9 @@ public partial class Home : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Signs in the user the query finds: sets the OLJOBUSER cookie that Page_Load reads and Session LogM,
-    /// then goes where Page_Load sends that kind of user. Without one, Label2 says so.
+    /// Signs in the user the query finds: sets the OLJOBUSER cookie that Page_Load reads (UserId and the
+    /// encrypted password) and Session LogM, then goes where Page_Load sends that kind of user. Without one,
+    /// Label2 says so.
     /// </summary>
     void SignIn(IQueryable<mstUser> qry)
     {
@@ -183,7 +187,7 @@ public partial class Home : System.Web.UI.Page
         {
             HttpCookie cookie = new HttpCookie("OLJOBUSER");
             cookie["UserId"] = user.UserId.ToString();
-            cookie["Pwd"] = user.Pwd;
+            cookie["Pwd"] = Decrypt.EncryptData(user.Pwd);
             Response.Cookies.Add(cookie);
             Session["LogM"] = user.UserName;
             Response.Redirect(user.UType == "C" ? "employer/EmployerMain.aspx" : "employee/EmployeeMain.aspx");

@@ -55,13 +55,17 @@ public class PageLoadTests
             ["E"] = "employee/EmployeeMain.aspx", ["C"] = "employer/EmployerMain.aspx",
             ["A"] = "admin/AdminMain.aspx", ["S"] = "subadmin/SubAdminMain.aspx",
         };
-        int id = 4010;
+        // The cookie of a job seeker's sign-in; the user's kind then changes under it.
+        site.Execute("insert into mstUsers values (4011, 'cookie-user', 'pw4011', 'E')");
+        using var signIn = site.NewBrowser();
+        signIn.Get(); signIn.Set("txts_id", "cookie-user").Set("txts_password", "pw4011");
+        signIn.ClickImage("ImageButton_slogin");
+        string cookie = signIn.Cookie("OLJOBUSER");
         foreach (var (kind, home) in homes)
         {
-            id++;
-            site.Execute("insert into mstUsers values (@id, @name, @pwd, @kind)", new { id, name = "cookie-" + kind, pwd = "pw" + id, kind });
+            site.Execute("update mstUsers set UType = @kind where UserId = 4011", new { kind });
             using var browser = site.NewBrowser();
-            browser.Cookies.Add(site.BaseUri, new System.Net.Cookie("OLJOBUSER", $"UserId={id}&Pwd=pw{id}"));
+            browser.Cookies.Add(site.BaseUri, new System.Net.Cookie("OLJOBUSER", cookie));
             var page = browser.Get();
             Assert.True(page.Status == 302, kind + ": " + page);
             Assert.EndsWith(home, page.Location);
@@ -73,7 +77,8 @@ public class PageLoadTests
     {
         site.Execute("insert into mstUsers values (4021, 'cookie-wrong', 'right', 'E')");
         site.Execute("insert into mstcountry (country_name) values ('Officelessia')");
-        foreach (var value in new[] { "UserId=4021&Pwd=wrong", "Pwd=right" })
+        // A cookie holding the password itself signs nobody in: the site's cookie holds it encrypted.
+        foreach (var value in new[] { "UserId=4021&Pwd=wrong", "UserId=4021&Pwd=right", "Pwd=right" })
         {
             using var browser = site.NewBrowser();
             browser.Cookies.Add(site.BaseUri, new System.Net.Cookie("OLJOBUSER", value));
@@ -86,6 +91,10 @@ public class PageLoadTests
         var footer = visitor.Select("ddoffice", "Officelessia");
         Assert.True(footer.Status == 200, footer + "\n" + site.Logs());
         Assert.Equal("Officelessia", footer.Value("ddoffice"));
+        // No office, and no address or mail of the country shown before.
+        Assert.Empty(footer.Options("Footer1$DropDownList1"));
+        Assert.Equal("", footer.TextOf("Footer1_lblOfficeAddress"));
+        Assert.Equal("", footer.TextOf("Footer1_lblemailid"));
     }
 
     [Fact]

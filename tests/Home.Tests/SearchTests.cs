@@ -28,12 +28,17 @@ public class SearchTests
     [Fact]
     public void KeywordOrCountry_GoesToJobList()
     {
-        site.Execute("insert into mstJob (JobTitle, Country) values ('Zymurgist', 'Zymurgia')");
+        site.Execute("insert into mstJob (JobTitle, Country) values ('Zymurgist', 'Zymurgia'), ('Oenologist', 'Zymurgia')");
         using var browser = site.NewBrowser();
         browser.Get(); browser.Set("txtKeyword", "Zymurgist");
         var page = browser.ClickImage("ImageButton3");
         Assert.True(page.Status == 302, page + "\n" + site.Logs());
         Assert.Equal(JobList, page.Location);
+        // Another visitor's search meanwhile leaves this visitor's results (JobList.aspx is a test probe).
+        using var other = site.NewBrowser();
+        other.Get(); other.Set("txtKeyword", "Oenologist"); other.ClickImage("ImageButton3");
+        Assert.Equal("Zymurgist;", browser.Get(JobList).TextOf("found"));
+        Assert.Equal("Oenologist;", other.Get(JobList).TextOf("found"));
 
         browser.Get(); browser.Set("txtKeyword", "").Set("DropDownList3", "India");
         Assert.Equal(JobList, browser.ClickImage("ImageButton3").Location);

@@ -43,7 +43,8 @@ public class SignInTests
         using var browser = SignIn("c", "company-4201", "pw4201");
         Assert.True(browser.Page.Status == 302, browser.Page + "\n" + site.Logs());
         Assert.Equal("/employer/EmployerMain.aspx", browser.Page.Location);
-        Assert.Equal("UserId=4201&Pwd=pw4201", browser.Cookie("OLJOBUSER"));
+        Assert.StartsWith("UserId=4201&Pwd=", browser.Cookie("OLJOBUSER"));
+        Assert.DoesNotContain("pw4201", browser.Cookie("OLJOBUSER"));
     }
 
     [Fact]
@@ -53,7 +54,8 @@ public class SignInTests
         using var browser = SignIn("s", "seeker-4211", "pw4211");
         Assert.True(browser.Page.Status == 302, browser.Page + "\n" + site.Logs());
         Assert.Equal("/employee/EmployeeMain.aspx", browser.Page.Location);
-        Assert.Equal("UserId=4211&Pwd=pw4211", browser.Cookie("OLJOBUSER"));
+        Assert.StartsWith("UserId=4211&Pwd=", browser.Cookie("OLJOBUSER"));
+        Assert.DoesNotContain("pw4211", browser.Cookie("OLJOBUSER"));
     }
 
     [Fact]

@@ -39,6 +39,7 @@ public class SiteFixture : IDisposable
         string src = Path.Combine(Repo, "src");
         foreach (var dir in new[] { "bin", "image", "Button" })
             CopyDir(Path.Combine(src, dir), Path.Combine(AppRoot, dir));
+        File.Copy(Path.Combine(Repo, "tests", "Home.Tests", "JobList.aspx"), Path.Combine(AppRoot, "JobList.aspx"));
         string config = File.ReadAllText(Path.Combine(src, "web.config"));
         File.WriteAllText(Path.Combine(AppRoot, "web.config"),
             Regex.Replace(config, @"(Data Source=[^,;""]*,)\d+", "${1}" + dbPort));
