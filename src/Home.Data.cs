@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 /// <summary>
-/// Data members of the page: the LINQ to SQL context and the sign-in work of home.4.aspx.cs
+/// Data members of the page: the LINQ to SQL context and the sign-in work of Home.SignIn.cs
 /// on UserMaster, ActiveUsers and UserHistory.
 /// </summary>
 public partial class Home : System.Web.UI.Page

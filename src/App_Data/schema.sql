@@ -51,7 +51,7 @@ CREATE TABLE mstOffice (
     emailid nvarchar(100)
 )
 GO
--- Enterprise users (home.4.aspx.cs); comcode and PWDFrLogin hold the output of class Decrypt.
+-- Enterprise users (Home.SignIn.cs); comcode and PWDFrLogin hold the output of class Decrypt.
 CREATE TABLE UserMaster (
     ID INTEGER PRIMARY KEY,
     comcode nvarchar(200),
