@@ -57,12 +57,11 @@ public partial class Home : System.Web.UI.Page
         if (Request.UrlReferrer != null)
         {
                     SqlCommand cmd = new SqlCommand();
-                    cmd = new SqlCommand();
                     cmd.CommandText = "Insert Into mstSearchEngine (OSPlatform,SearchEngine,BrowserName,IpAddress,CreatedDate)Values(@OSPlatform,@SearchEngine,@BrowserName,@IpAddress,@CreatedDate)";
                     cmd.Connection = ClsConnection.SQLCONN();
                     cmd.CommandType = CommandType.Text;
                     cmd.Parameters.Add(new SqlParameter("@OSPlatform", Request.Browser.Platform));
-                    cmd.Parameters.Add(new SqlParameter("@SearchEngine", Request.UrlReferrer.AbsoluteUri.ToString()));
+                    cmd.Parameters.Add(new SqlParameter("@SearchEngine", Request.UrlReferrer.AbsoluteUri));
                     cmd.Parameters.Add(new SqlParameter("@BrowserName", Request.Browser.Browser + " " + Request.Browser.Version));
                     cmd.Parameters.Add(new SqlParameter("@IpAddress", GetIPAddress()));
                     cmd.Parameters.Add(new SqlParameter("@CreatedDate", System.DateTime.Now));
@@ -72,14 +71,7 @@ public partial class Home : System.Web.UI.Page
 
         if (!IsPostBack)
         {
-            string constr1;
-            constr1 = ClsConnection.ConnectionString;
-            SqlConnection cnn = new SqlConnection();
-            DataTable dt = new DataTable();
-            cnn.ConnectionString = constr1;
-            cnn.Open();
             SqlCommand cmd = new SqlCommand();
-            cmd = new SqlCommand();
             cmd.CommandText = "select distinct(category) from mstCategory ORDER BY category";
             cmd.Connection = ClsConnection.SQLCONN();
             cmd.CommandType = CommandType.Text;
@@ -88,14 +80,10 @@ public partial class Home : System.Web.UI.Page
             dataAdapter.Fill(dsCategory);
             drProfession1.DataSource = dsCategory.Tables[0];
             drProfession1.DataBind();
-            cnn.Close();
             cmd.Dispose();
-            dt.Dispose();
             dsCategory.Dispose();
-            cnn.Dispose();
         }
-        SqlCommand cmd1 = new SqlCommand();
-        cmd1 = new SqlCommand("mySqluspActiveContentCount", ClsConnection.SQLCONN());
+        SqlCommand cmd1 = new SqlCommand("mySqluspActiveContentCount", ClsConnection.SQLCONN());
         cmd1.CommandTimeout = 0;
         cmd1.Parameters.Add(new SqlParameter("@action", "All Count"));
         cmd1.CommandType = CommandType.StoredProcedure;
@@ -110,7 +98,7 @@ public partial class Home : System.Web.UI.Page
         }
         if (!IsPostBack)
         {
-            lblGlobalDateTime.Text = Convert.ToDateTime(System.DateTime.Now).ToString("dddd, dd MMMM yyyy h:mm:ss tt");
+            lblGlobalDateTime.Text = DateTime.Now.ToString("dddd, dd MMMM yyyy h:mm:ss tt");
         }
         cmd1.Dispose();
         dtactive.Dispose();
@@ -120,8 +108,7 @@ public partial class Home : System.Web.UI.Page
     protected void DropDownList4_SelectedIndexChanged(object sender, EventArgs e)
     {
         DataTable dt = new DataTable();
-        SqlCommand cmd = new SqlCommand();
-        cmd = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
+        SqlCommand cmd = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
         cmd.Parameters.Add(new SqlParameter("@action", "Skill By Category"));
         if (DropDownList4.SelectedValue == "0")
         {
@@ -147,8 +134,7 @@ public partial class Home : System.Web.UI.Page
 
     protected void drProfession1_SelectedIndexChanged(object sender, EventArgs e)
     {
-        SqlCommand cmd2 = new SqlCommand();
-        cmd2 = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
+        SqlCommand cmd2 = new SqlCommand("uspEmployerSearchJobTitle", ClsConnection.SQLCONN());
         cmd2.Parameters.Add(new SqlParameter("@action", "Skill By Category"));
         cmd2.Parameters.Add(new SqlParameter("@prefession", drProfession1.SelectedValue));
         cmd2.Connection = ClsConnection.SQLCONN();
@@ -168,7 +154,6 @@ public partial class Home : System.Web.UI.Page
 
     string GetIPAddress()
     {
-        string clientIPAddress = Request.UserHostAddress;
-        return clientIPAddress;
+        return Request.UserHostAddress;
     }
 }
