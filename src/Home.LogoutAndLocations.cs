@@ -10,7 +10,7 @@ using System.Web.UI.WebControls;
 
 public partial class Home : System.Web.UI.Page
 {
-    #region Filed
+    #region Fields
     EntityClass _objentity = new EntityClass();
     VendorManageMentClass _objVendor = new VendorManageMentClass();
     MasterDepartmentClass _objDepartment = new MasterDepartmentClass();
@@ -24,7 +24,6 @@ public partial class Home : System.Web.UI.Page
     {
 
         controlfrm.Visible = false;
-        FindControl("ctl00_hedder_newheder").Visible = false;
         FindControl("ctl00_hedder_newheder").Visible = false;
         // Only the presence of either flag is checked, so "?Logout", bare or with any value, even an empty
         // one, abandons the session.
@@ -71,7 +70,7 @@ public partial class Home : System.Web.UI.Page
             _objentity.Description = e.CommandName;
             // CommandName holds the city text set by BuildCityLinkButton, so the lookup key is the
             // same string as the link label.
-            dst = (DataSet)_objlocation.GetMyEmployeeLocation("CITIES", e.CommandName);
+            dst = _objlocation.GetMyEmployeeLocation("CITIES", e.CommandName);
             if (dst != null)
             {
                 BindgrdAllEmployee(dst.Tables[0]);
@@ -104,7 +103,7 @@ public partial class Home : System.Web.UI.Page
             // The state comes from the clicked button's CommandName; a sender that is not a
             // LinkButton throws InvalidCastException, which the catch below shows in lbl_msg.
             _objentity.Description = ((LinkButton)(sender)).CommandName;
-            dst = (DataSet)_objlocation.GetMyEmployeeLocation("STATES", _objentity.Description);
+            dst = _objlocation.GetMyEmployeeLocation("STATES", _objentity.Description);
             if (dst != null)
             {
                 
