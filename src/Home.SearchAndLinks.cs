@@ -36,32 +36,29 @@ public partial class Home: System.Web.UI.Page
                       }
             else 
             {   
-                 // With no city selected, Redirect ends the request here and nothing below runs.
+                 // With no country selected, Redirect ends the request here and nothing below runs.
                  if (DropDownList3.SelectedIndex == -1)
                  {
                     Response.Redirect("Default.aspx?per=1");
                   }
-                DropDownList Dropname = DropDownList3;
-                int count = Dropname.Items.Count;
-                // Sized to all items, but only slots of selected cities are filled. The rest stay
-                // null and are skipped below. With five cities and the second and fourth selected,
+                int count = DropDownList3.Items.Count;
+                // Sized to all items, but only slots of selected countries are filled. The rest stay
+                // null and are skipped below. With five countries and the second and fourth selected,
                 // two lookups run.
-                string[] myArray = new string[count];
+                string[] countries = new string[count];
                 for (int k = 0; k < count; k++)
                 {
                     
-                    if (Dropname.Items[k].Selected == true)
+                    if (DropDownList3.Items[k].Selected == true)
                     {
-                        myArray[k] = Dropname.Items[k].Value;
+                        countries[k] = DropDownList3.Items[k].Value;
                     }
                 }
-                List<JobSearch> myjobsch =new List<JobSearch>();
-                foreach(string m in myArray)
+                foreach(string country in countries)
                 {
-                    if(m!=null)
-                    myjobsch.Add(JobSearch.GetlistOfCty(m));
+                    if(country!=null)
+                    myJSList.Add(JobSearch.GetlistOfCty(country));
                 }
-                myJSList = myjobsch;
             }
             
            
