@@ -19,7 +19,6 @@ public partial class control_Footer : System.Web.UI.UserControl
         if (!IsPostBack)
         {
             SqlCommand cmdoffice = new SqlCommand();
-            cmdoffice = new SqlCommand();
             cmdoffice.CommandText = "select distinct country_name from mstcountry where country_name is not null";
             cmdoffice.Connection = ClsConnection.SQLCONN();
             cmdoffice.CommandType = CommandType.Text;
@@ -44,7 +43,7 @@ public partial class control_Footer : System.Web.UI.UserControl
     void GetOfficeValue()
     {
         SqlCommand cmdOfficeList = new SqlCommand("select Id OfficeId,OfficeName +','+ CountryName as OfficeName from mstOffice where Id not in(1002,1003) and CountryName = @CountryName", ClsConnection.SQLCONN());
-        cmdOfficeList.Parameters.Add(new SqlParameter("@CountryName", ddoffice.SelectedValue.ToString()));
+        cmdOfficeList.Parameters.Add(new SqlParameter("@CountryName", ddoffice.SelectedValue));
         DataTable dt1 = new DataTable();
         SqlDataAdapter daOfficeList = new SqlDataAdapter(cmdOfficeList);
         daOfficeList.Fill(dt1);
@@ -73,11 +72,11 @@ public partial class control_Footer : System.Web.UI.UserControl
     }
     private void GetOfficeDetails()
     {
-        DataTable uspOfficeDetailsDetails = ClsDBConnection.GetSQLData1("uspOfficeDetails", "Select Address", "Id",DropDownList1.SelectedValue.ToString());
-        if (uspOfficeDetailsDetails.Rows.Count > 0)
+        DataTable officeDetails = ClsDBConnection.GetSQLData1("uspOfficeDetails", "Select Address", "Id",DropDownList1.SelectedValue);
+        if (officeDetails.Rows.Count > 0)
         {
-            lblOfficeAddress.Text = uspOfficeDetailsDetails.Rows[0]["Address"].ToString();
-            lblemailid.Text = "<a href=\"mailto:" + uspOfficeDetailsDetails.Rows[0]["emailid"].ToString() + "\">" + uspOfficeDetailsDetails.Rows[0]["emailid"].ToString() + "</a>";
+            lblOfficeAddress.Text = officeDetails.Rows[0]["Address"].ToString();
+            lblemailid.Text = "<a href=\"mailto:" + officeDetails.Rows[0]["emailid"].ToString() + "\">" + officeDetails.Rows[0]["emailid"].ToString() + "</a>";
         }
     }
     protected void ddoffice_SelectedIndexChanged(object sender, EventArgs e)

@@ -59,7 +59,7 @@ public partial class Home : System.Web.UI.Page
                 Session["MaxSalary"] = drMaxSalary.SelectedValue;
                
                 LoginID = ValidateUser();
-                Session["urlHistoryDate"] = DateTime.Now.Date.ToShortDateString().ToString();
+                Session["urlHistoryDate"] = DateTime.Now.Date.ToShortDateString();
 
                 if(IsResetPassword!="True")
                 {
@@ -84,8 +84,7 @@ public partial class Home : System.Web.UI.Page
                 {
                     Session["reqLogin"] = "True";
                     AddActiveUser();
-                    string pageInfo = "";
-                    pageInfo = ds.Tables[0].Rows[0]["comcode"].ToString() + "!ENTERPRISE";
+                    string pageInfo = ds.Tables[0].Rows[0]["comcode"].ToString() + "!ENTERPRISE";
                     HistoryLog("Home", pageInfo.TrimEnd());
                     Session["reqLogin"] = "False";
                     Response.Redirect("../Master/EntDash.aspx?rt=" + DateTime.Now.ToString());
@@ -134,8 +133,7 @@ public partial class Home : System.Web.UI.Page
                     Session["reqLogin"] = "True";
                     Session["logstatus"] = "Active";
                     AddActiveUser();
-                    string pageInfo = "";
-                    pageInfo = ds.Tables[0].Rows[0]["comcode"].ToString() + "!ENTERPRISE";
+                    string pageInfo = ds.Tables[0].Rows[0]["comcode"].ToString() + "!ENTERPRISE";
                     HistoryLog("Home", pageInfo.TrimEnd());
                     Session["reqLogin"] = "False";
                     Response.Redirect("../Master/MasterDash.aspx");
