@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Home.Tests;
 
-/// <summary>Issue 6: employees by place, from the city and state links and lists, in grdAllEmployee.</summary>
+/// <summary>Employees by place, from the city and state links and lists, in grdAllEmployee.</summary>
 [Collection("site")]
 public class LocationTests
 {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Home.Tests;
 
-/// <summary>Issue 4: what the page does by itself when it is opened or posted back.</summary>
+/// <summary>What the page does by itself when it is opened or posted back.</summary>
 [Collection("site")]
 public class PageLoadTests
 {
@@ -30,7 +30,7 @@ public class PageLoadTests
         var page = browser.Get();
 
         Assert.True(page.Status == 200, page + "\n" + site.Logs());
-        // Issue 2: the form with the search row, the location links (cities 1-8, 27-38; US 9-26, 39, 40) and the footer.
+        // The form with the search row, the location links (cities 1-8, 27-38; US 9-26, 39, 40) and the footer.
         foreach (var id in new[] { "DropDownList4", "DropDownList1", "drExperience", "DropDownList3", "ImageButton3", "ddoffice" })
             Assert.True(page.NameOrNull(id) != null, "no field " + id);
         foreach (var n in new[] { 1, 8, 9, 26, 27, 38, 39, 40 })

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Home.Tests;
 
-/// <summary>Issue 5: the search row, the job-ID box, the sector links and the profession list.</summary>
+/// <summary>The search row, the job-ID box, the sector links and the profession list.</summary>
 [Collection("site")]
 public class SearchTests
 {

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Home.Tests;
 
-/// <summary>Issue 7: the header links and the two sign-in boxes.</summary>
+/// <summary>The header links and the two sign-in boxes.</summary>
 [Collection("site")]
 public class SignInTests
 {
