@@ -72,7 +72,7 @@ public partial class Home
         lbl_msg.CssClass = "fieldname";
         lbl_msg.ForeColor = System.Drawing.Color.Red;
         lbl_msg.Width = Unit.Pixel(854);
-        // The label starts hidden and is shown only when a location lookup fails.
+        // The label starts hidden and is shown only when a location lookup or an enterprise sign-in fails.
         lbl_msg.Visible = false;
         lbl_msg.BackColor = System.Drawing.Color.OldLace;
         // FromArgb with three arguments gives full alpha, so this border is an opaque dark red
